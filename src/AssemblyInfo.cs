@@ -22,3 +22,6 @@ using System.Runtime.CompilerServices;
 //      Revision
 //
 [assembly: AssemblyVersion("1.0.0.0")]
+
+// The tests reach the internal JigsawSystem class and Properties.Resources.
+[assembly: InternalsVisibleTo("JigsawSystem.Tests")]
