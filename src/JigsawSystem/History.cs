@@ -18,7 +18,6 @@ namespace JigsawSystem
 		public void push_UndoStack(State stateObject)
 		{
 			UndoStack.Insert(0,stateObject);
-			State test = (State) UndoStack[0];
 		}
 
 		/// <summary>
@@ -71,11 +70,6 @@ namespace JigsawSystem
 
 		public Jigsaw[] printJigsawArray()
 		{
-			for(int i = 0; i < jigsawArray.Length; i++)
-			{
-				Jigsaw temp = jigsawArray[i];
-			}
-
 			return jigsawArray;
 		}
 

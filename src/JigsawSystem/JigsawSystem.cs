@@ -25,7 +25,7 @@ namespace JigsawSystem
 			Form01 = new Form1();
 			HistoryManager01 = new HistoryManager();
 			//open the database
-			string strLocationDB = Path.GetDirectoryName(Application.ExecutablePath).ToString();
+			string strLocationDB = Path.GetDirectoryName(Application.ExecutablePath);
 			strLocationDB+="/jigsawdb.yap";
 			// Must open before the list is filled below, since every query uses ps.
 			ps = Db4oFactory.OpenFile(strLocationDB);
@@ -469,7 +469,7 @@ namespace JigsawSystem
 			ArrayList returnArray = new ArrayList();
 			while(results.HasNext())
 			{
-				returnArray.Add((Jigsaw)results.Next());
+				returnArray.Add(results.Next());
 			}
 			return returnArray;
 		}//ArrayList getJigsawsArrayList()
@@ -531,7 +531,6 @@ namespace JigsawSystem
 		{
 			Jigsaw jigsaw =new Jigsaw();
 			IObjectSet results = ps.QueryByExample(jigsaw);
-			ArrayList returnArray = new ArrayList();
 			// The array is sized from a separate count query and filled from this one; both must
 			// see the same set of jigsaws.
 			Jigsaw[] returnListOfJigsaws = new Jigsaw[getJigsawCount()];
