@@ -68,7 +68,7 @@ namespace JigsawSystem
 			this.title = title;
 		}
 
-		public Jigsaw[] printJigsawArray()
+		public Jigsaw[] getJigsawArray()
 		{
 			return jigsawArray;
 		}

@@ -487,7 +487,7 @@ namespace JigsawSystem
 				Form01.setUndoToolStripMenuItemEnabled(false);
 			//empty the ps
 			emptyTheEntirePS();
-			Jigsaw[] jigsawarray = stateObject.printJigsawArray();
+			Jigsaw[] jigsawarray = stateObject.getJigsawArray();
 			for(int i=0;i<jigsawarray.Length; i++)
 			{
 				// Uses getJigsaw(i+1) because of its ID minus one lookup; restoring works only
